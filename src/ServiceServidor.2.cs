@@ -486,5 +486,21 @@ namespace BalcaoPAF.ServidorReference {
             // state.
             this.SalvarAtualizarSimplesNacionalCabecalhoAsync(simplesNacionalCabecalho, null);
         }
+
+        /// <remarks/>
+        public void SalvarAtualizarSimplesNacionalCabecalhoAsync(SimplesNacionalCabecalhoDTO simplesNacionalCabecalho, object userState) {
+            if ((this.SalvarAtualizarSimplesNacionalCabecalhoOperationCompleted == null)) {
+                this.SalvarAtualizarSimplesNacionalCabecalhoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSalvarAtualizarSimplesNacionalCabecalhoOperationCompleted);
+            }
+            this.InvokeAsync("SalvarAtualizarSimplesNacionalCabecalho", new object[] {
+                        simplesNacionalCabecalho}, this.SalvarAtualizarSimplesNacionalCabecalhoOperationCompleted, userState);
+        }
+        
+        private void OnSalvarAtualizarSimplesNacionalCabecalhoOperationCompleted(object arg) {
+            if ((this.SalvarAtualizarSimplesNacionalCabecalhoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SalvarAtualizarSimplesNacionalCabecalhoCompleted(this, new SalvarAtualizarSimplesNacionalCabecalhoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
