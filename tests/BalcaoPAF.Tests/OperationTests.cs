@@ -60,13 +60,13 @@ namespace BalcaoPAF.Tests {
             ServiceServidor c = this.cliente;
             CompraCotacaoPedidoDetalheDTO detalhe = OperationTests.Await<SalvarAtualizarCompraCotacaoPedidoDetalheCompletedEventArgs>(h => c.SalvarAtualizarCompraCotacaoPedidoDetalheCompleted += (s, e) => h(e), () => c.SalvarAtualizarCompraCotacaoPedidoDetalheAsync(OperationTests.Record<CompraCotacaoPedidoDetalheDTO>(null, "c"))).Result;
             Assert.Equal(OperationTests.Texts(c.SelectCompraCotacaoPedidoDetalhe(OperationTests.Record<CompraCotacaoPedidoDetalheDTO>(null, "c"))), OperationTests.Texts(new[] { detalhe }));
-            OperationTests.SaveTwo<CompraCotacaoPedidoDetalheDTO>(c.SalvarAtualizarCompraCotacaoPedidoDetalhe);
+            OperationTests.SaveAll<CompraCotacaoPedidoDetalheDTO>(c.SalvarAtualizarCompraCotacaoPedidoDetalhe, "a", "b");
             Assert.Equal(OperationTests.Texts(c.SelectCompraCotacaoPedidoDetalhe(null)), OperationTests.Texts(OperationTests.Await<SelectCompraCotacaoPedidoDetalheCompletedEventArgs>(h => c.SelectCompraCotacaoPedidoDetalheCompleted += (s, e) => h(e), () => c.SelectCompraCotacaoPedidoDetalheAsync(null)).Result));
             Assert.Equal(OperationTests.Texts(c.SelectCompraCotacaoPedidoDetalhePagina(1, true, 1, true, null)), OperationTests.Texts(OperationTests.Await<SelectCompraCotacaoPedidoDetalhePaginaCompletedEventArgs>(h => c.SelectCompraCotacaoPedidoDetalhePaginaCompleted += (s, e) => h(e), () => c.SelectCompraCotacaoPedidoDetalhePaginaAsync(1, true, 1, true, null)).Result));
             
             FiscalTermoDTO termo = OperationTests.Await<SalvarAtualizarFiscalTermoCompletedEventArgs>(h => c.SalvarAtualizarFiscalTermoCompleted += (s, e) => h(e), () => c.SalvarAtualizarFiscalTermoAsync(OperationTests.Record<FiscalTermoDTO>(null, "c"))).Result;
             Assert.Equal(OperationTests.Texts(c.SelectFiscalTermo(OperationTests.Record<FiscalTermoDTO>(null, "c"))), OperationTests.Texts(new[] { termo }));
-            OperationTests.SaveTwo<FiscalTermoDTO>(c.SalvarAtualizarFiscalTermo);
+            OperationTests.SaveAll<FiscalTermoDTO>(c.SalvarAtualizarFiscalTermo, "a", "b");
             Assert.Equal(OperationTests.Texts(c.SelectFiscalTermo(null)), OperationTests.Texts(OperationTests.Await<SelectFiscalTermoCompletedEventArgs>(h => c.SelectFiscalTermoCompleted += (s, e) => h(e), () => c.SelectFiscalTermoAsync(null)).Result));
             Assert.Equal(OperationTests.Texts(c.SelectFiscalTermoPagina(1, true, 1, true, null)), OperationTests.Texts(OperationTests.Await<SelectFiscalTermoPaginaCompletedEventArgs>(h => c.SelectFiscalTermoPaginaCompleted += (s, e) => h(e), () => c.SelectFiscalTermoPaginaAsync(1, true, 1, true, null)).Result));
             DeleteFiscalTermoCompletedEventArgs termoApagado = OperationTests.Await<DeleteFiscalTermoCompletedEventArgs>(h => c.DeleteFiscalTermoCompleted += (s, e) => h(e), () => c.DeleteFiscalTermoAsync(termo));
@@ -76,7 +76,7 @@ namespace BalcaoPAF.Tests {
             
             NotaFiscalTipoDTO tipo = OperationTests.Await<SalvarAtualizarNotaFiscalTipoCompletedEventArgs>(h => c.SalvarAtualizarNotaFiscalTipoCompleted += (s, e) => h(e), () => c.SalvarAtualizarNotaFiscalTipoAsync(OperationTests.Record<NotaFiscalTipoDTO>(null, "c"))).Result;
             Assert.Equal(OperationTests.Texts(c.SelectNotaFiscalTipo(OperationTests.Record<NotaFiscalTipoDTO>(null, "c"))), OperationTests.Texts(new[] { tipo }));
-            OperationTests.SaveTwo<NotaFiscalTipoDTO>(c.SalvarAtualizarNotaFiscalTipo);
+            OperationTests.SaveAll<NotaFiscalTipoDTO>(c.SalvarAtualizarNotaFiscalTipo, "a", "b");
             Assert.Equal(OperationTests.Texts(c.SelectNotaFiscalTipo(null)), OperationTests.Texts(OperationTests.Await<SelectNotaFiscalTipoCompletedEventArgs>(h => c.SelectNotaFiscalTipoCompleted += (s, e) => h(e), () => c.SelectNotaFiscalTipoAsync(null)).Result));
             Assert.Equal(OperationTests.Texts(c.SelectNotaFiscalTipoPagina(1, true, 1, true, null)), OperationTests.Texts(OperationTests.Await<SelectNotaFiscalTipoPaginaCompletedEventArgs>(h => c.SelectNotaFiscalTipoPaginaCompleted += (s, e) => h(e), () => c.SelectNotaFiscalTipoPaginaAsync(1, true, 1, true, null)).Result));
             DeleteNotaFiscalTipoCompletedEventArgs tipoApagado = OperationTests.Await<DeleteNotaFiscalTipoCompletedEventArgs>(h => c.DeleteNotaFiscalTipoCompleted += (s, e) => h(e), () => c.DeleteNotaFiscalTipoAsync(tipo));
@@ -129,27 +129,26 @@ namespace BalcaoPAF.Tests {
             Assert.Equal(new[] { id + ":segunda" }, OperationTests.Texts(new[] { salvarAtualizar(OperationTests.Record<T>(id, "segunda")) }));
         }
         
-        private static void SaveTwo<T>(System.Func<T, T> salvarAtualizar) where T : new() {
-            salvarAtualizar(OperationTests.Record<T>(null, "a"));
-            salvarAtualizar(OperationTests.Record<T>(null, "b"));
+        private static void SaveAll<T>(System.Func<T, T> salvarAtualizar, params string[] descricoes) where T : new() {
+            foreach (string descricao in descricoes) {
+                salvarAtualizar(OperationTests.Record<T>(null, descricao));
+            }
         }
         
         private static void List<T>(System.Func<T, T> salvarAtualizar, System.Func<T, T[]> select) where T : new() {
-            OperationTests.SaveTwo<T>(salvarAtualizar);
-            salvarAtualizar(OperationTests.Record<T>(null, "c"));
+            OperationTests.SaveAll<T>(salvarAtualizar, "a", "b", "c");
             Assert.Equal(new[] { "2:b" }, OperationTests.Texts(select(OperationTests.Record<T>(null, "b"))));
             Assert.Equal(new[] { "1:a", "2:b", "3:c" }, OperationTests.Texts(select(default(T))));
         }
         
         private static void Page<T>(System.Func<T, T> salvarAtualizar, System.Func<int, bool, int, bool, T, T[]> selectPagina) where T : new() {
-            OperationTests.SaveTwo<T>(salvarAtualizar);
-            salvarAtualizar(OperationTests.Record<T>(null, "c"));
+            OperationTests.SaveAll<T>(salvarAtualizar, "a", "b", "c");
             Assert.Equal(new[] { "2:b", "3:c" }, OperationTests.Texts(selectPagina(1, true, 2, true, default(T))));
             Assert.Equal(new[] { "1:a", "2:b" }, OperationTests.Texts(selectPagina(1, false, 2, true, default(T))));
         }
         
         private static void Remove<T>(System.Func<T, T> salvarAtualizar, Delete<T> delete, System.Func<T, T[]> select) where T : new() {
-            OperationTests.SaveTwo<T>(salvarAtualizar);
+            OperationTests.SaveAll<T>(salvarAtualizar, "a", "b");
             T primeiro = OperationTests.Record<T>(1, "a");
             int removidos;
             bool removidosSpecified;
